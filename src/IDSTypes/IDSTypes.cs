@@ -78,4 +78,64 @@ namespace Intuit.CynoRen.IDSTypes {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     public delegate void sendWritebackAckViaOAuthCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public class hasChangesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        /// <remarks/>
+        public hasChangesCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public class hasChangesViaOAuthCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        /// <remarks/>
+        public hasChangesViaOAuthCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public class queryChangesChunkCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        /// <remarks/>
+        public queryChangesChunkCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public class queryChangesChunkViaOauthCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        /// <remarks/>
+        public queryChangesChunkViaOauthCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public class queryChangesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        /// <remarks/>
+        public queryChangesCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public class queryChangesViaOauthCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        /// <remarks/>
+        public queryChangesViaOauthCompletedEventArgs(System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+        }
+    }
 }
